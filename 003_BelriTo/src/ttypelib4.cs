@@ -10,7 +10,7 @@ namespace BelriTo {
     
     [Guid("C820AF1C-875F-4EC7-A44C-192F32888EE0"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
-    public interface _Singletons {
+    public partial interface _Singletons {
         
         [DispId(1610809347)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -23,7 +23,7 @@ namespace BelriTo {
     /// </summary>
     [Guid("6ABE32F6-4FBA-4145-891B-6E9A559FBF40"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     [ComImport()]
-    public class SingletonsClass : _Singletons, Singletons {
+    public partial class SingletonsClass : _Singletons, Singletons {
         
         [DispId(1610809347)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -106,6 +106,55 @@ namespace Zennelia.QuickTicket.Broker.Data
             }
         }
 
+        /// <summary>
+        /// Saves a new ticket through the ticket business object, with the issuing officer under
+        /// the issuing officer role, and returns the key the database gave it.
+        /// </summary>
+        public int Save(Ticket item)
+        {
+            try
+            {
+                var ticketBO = (itBusinessObject)new itTicketBOClass();
+                var tableObject = (itTableObject)ticketBO.Item("Ticket");
+                tableObject.Column["TicketId"].Value = DbValue(item.TicketId);
+                tableObject.Column["VehicleNo"].Value = DbValue(item.VehicleKey);
+                tableObject.Column["TcktTypeNo"].Value = DbValue(item.Type);
+                tableObject.Column["ViolationNo"].Value = DbValue(item.Violation);
+                tableObject.Column["CurrStatusNo"].Value = DbValue(item.Status);
+                tableObject.Column["Fine"].Value = DbValue(item.Fine);
+                tableObject.Column["DateIssued"].Value = String.IsNullOrEmpty(item.DateTimeIssued) ? (object)DBNull.Value : DateConverter.ParseISODate(item.DateTimeIssued);
+                tableObject.Column["DatePaid"].Value = String.IsNullOrEmpty(item.DatePaid) ? (object)DBNull.Value : DateConverter.ParseISODate(item.DatePaid);
+                tableObject.Column["Description"].Value = item.Description ?? "";
+                tableObject.Column["MeterNbr"].Value = DbValue(item.MeterNumber);
+                tableObject.Column["SiteNo"].Value = DbValue(item.Site);
+                tableObject.Column["SiteTypeNo"].Value = DbValue(item.SiteType);
+                tableObject.Column["LocCodeNo"].Value = DbValue(item.Area);
+                tableObject.Column["Location"].Value = DbValue(item.Location);
+
+                if (!String.IsNullOrEmpty(item.IssuingOfficer))
+                {
+                    var officer = ((itTableCollection)ticketBO.Item("Officers")).Add();
+                    officer.Column["OfficerNo"].Value = int.Parse(item.IssuingOfficer);
+                    officer.Column["OfficerRoleNo"].Value = Settings.IssuingOfficerRole;
+                }
+
+                ticketBO.Save();
+                return Convert.ToInt32(tableObject.Column["TicketNo"].Value);
+            }
+            catch (System.Exception e)
+            {
+                throw new DataException(e.Message, e);
+            }
+        }
+
+        /// <summary>
+        /// An empty text is stored as a database null.
+        /// </summary>
+        internal static object DbValue(string text)
+        {
+            return String.IsNullOrEmpty(text) ? (object)DBNull.Value : text;
+        }
+
         public void Delete(int id)
         {
             try

@@ -121,7 +121,7 @@ namespace Zennelia.QuickTicket.Broker.Data
                 itMIVehicle infoVehicle = new itMIVehicleClass();
                 itBusinessObject itBObj = infoVehicle;
                 itBObj.Load(id);
-                itTableObject itVeh = (itTableObject)itBObj["Vehicle"];
+                itTableObject itVeh = (itTableObject)itBObj.Item("Vehicle");
 
                 var result = new Vehicle();
                 // These are the raw column values, so Make, Style, Color, Status and State hold
@@ -138,6 +138,35 @@ namespace Zennelia.QuickTicket.Broker.Data
                 result.IsScofflawVehicle = infoVehicle.IsScofflawVehicle();
 
                 return result;
+            }
+            catch (Exception e)
+            {
+                throw new DataException(e.Message, e);
+            }
+        }
+
+        /// <summary>
+        /// Save a new vehicle through the vehicle business object.
+        /// </summary>
+        /// <returns>
+        /// The primary key the database gave the vehicle.
+        /// </returns>
+        public int Save(Vehicle item)
+        {
+            try
+            {
+                itBusinessObject itBObj = new itMIVehicleClass();
+                itTableObject itVeh = (itTableObject)itBObj.Item("Vehicle");
+                itVeh.get_Column("RegNumber").Value = TicketDAO.DbValue(item.TagNumber);
+                itVeh.get_Column("PermitNbr").Value = TicketDAO.DbValue(item.PermitNumber);
+                itVeh.get_Column("RegState").Value = TicketDAO.DbValue(item.State);
+                itVeh.get_Column("VehMakeNo").Value = TicketDAO.DbValue(item.Make);
+                itVeh.get_Column("VehModel").Value = TicketDAO.DbValue(item.Model);
+                itVeh.get_Column("VehStyleNo").Value = TicketDAO.DbValue(item.Style);
+                itVeh.get_Column("VehColorNo").Value = TicketDAO.DbValue(item.Color);
+                itVeh.get_Column("CurrStatusNo").Value = TicketDAO.DbValue(item.Status);
+                itBObj.Save();
+                return Convert.ToInt32(itVeh.get_Column("VehicleNo").Value);
             }
             catch (Exception e)
             {

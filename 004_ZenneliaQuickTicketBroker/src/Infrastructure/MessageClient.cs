@@ -40,7 +40,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
             // disposed afterwards. Nothing is pooled between messages.
             ConnectionFactory factory = new ConnectionFactory
             {
-                Address = _address
+                HostName = _address
             };
             
     using (IConnection conn = factory.CreateConnection())

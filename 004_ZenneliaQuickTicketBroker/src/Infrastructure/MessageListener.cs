@@ -64,7 +64,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
 		    {
 		        ConnectionFactory connectionFactory = new ConnectionFactory()
 		        {
-		            Address = _address,
+		            HostName = _address,
 		            VirtualHost = _virtualHost
 		        };
 

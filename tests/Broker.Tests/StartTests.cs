@@ -1,0 +1,27 @@
+using System.Collections;
+using System.Reflection;
+using NUnit.Framework;
+using Zennelia.QuickTicket.Broker;
+using Zennelia.QuickTicket.Broker.Infrastructure;
+
+namespace Broker.Tests
+{
+    public class StartTests
+    {
+        [Test]
+        public void StartServerRegistersAndStartsTheTenListeners()
+        {
+            MessageServer server = Program.StartServer();
+            try
+            {
+                var listeners = (IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
+                Assert.That(listeners.Keys, Is.EquivalentTo(new[] { "Login", "Logout", "GetList", "CreateTicket", "GetTicket", "GetTicketHistory", "GetTicketImage", "CreateVehicle", "GetVehicle", "SearchVehicle" }));
+                Assert.Throws<System.InvalidOperationException>(() => server.AddMessageListener("Other", new Zennelia.QuickTicket.Broker.Listeners.LoginMessageListener()));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
