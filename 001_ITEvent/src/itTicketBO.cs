@@ -30,11 +30,16 @@ namespace ITEvent
 		public virtual extern void Delete();
 	}
 
-	[ComImport, Guid("9A41E0D3-6B2C-4E7F-A815-3C0D2E9B4F03"), InterfaceType(ComInterfaceType.InterfaceIsDual), CoClass(typeof(itMIVehicleClass))]
-	public interface itMIVehicle : itBusinessObject
+	[ComImport, Guid("9A41E0D3-6B2C-4E7F-A815-3C0D2E9B4F05"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface _itMIVehicle
 	{
 		[DispId(1610874880)]
 		bool IsScofflawVehicle();
+	}
+
+	[ComImport, Guid("9A41E0D3-6B2C-4E7F-A815-3C0D2E9B4F03"), InterfaceType(ComInterfaceType.InterfaceIsDual), CoClass(typeof(itMIVehicleClass))]
+	public interface itMIVehicle : _itMIVehicle, itBusinessObject
+	{
 	}
 
 	[ComImport, Guid("9A41E0D3-6B2C-4E7F-A815-3C0D2E9B4F04"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

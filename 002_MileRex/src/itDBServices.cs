@@ -1,7 +1,9 @@
 /*
  * Interop declarations of the database services object that the broker calls: it runs SQL as
  * given, with ? placeholders filled from a parameter array, fetches rows as an XML document with
- * one child element a row, fetches one value by a filter and quotes text for SQL.
+ * one child element a row, fetches one value by a filter and quotes text for SQL. The filter of
+ * FetchValue is a VARIANT holding the array of conditions; callers that hold the array by ref reach
+ * it through itDBServicesExtensions.FetchValue.
  */
 namespace MileRex
 {
@@ -19,7 +21,7 @@ namespace MileRex
 		void ExecuteQueryWithParams([In, MarshalAs(UnmanagedType.BStr)] string sSQL, [In, MarshalAs(UnmanagedType.Struct)] object vParams);
 		[DispId(1610809346)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object FetchValue([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sColumn, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] vFilter);
+		object FetchValue([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sColumn, [In, MarshalAs(UnmanagedType.Struct)] object vFilter);
 		[DispId(1610809347)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string PrepTextField([In, MarshalAs(UnmanagedType.BStr)] string sText);
@@ -40,9 +42,20 @@ namespace MileRex
 		public virtual extern void ExecuteQueryWithParams([In, MarshalAs(UnmanagedType.BStr)] string sSQL, [In, MarshalAs(UnmanagedType.Struct)] object vParams);
 		[DispId(1610809346), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		public virtual extern object FetchValue([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sColumn, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_VARIANT)] ref object[] vFilter);
+		public virtual extern object FetchValue([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sColumn, [In, MarshalAs(UnmanagedType.Struct)] object vFilter);
 		[DispId(1610809347), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string PrepTextField([In, MarshalAs(UnmanagedType.BStr)] string sText);
+	}
+
+	public static class itDBServicesExtensions
+	{
+		/// <summary>
+		/// Passes the filter array as the one VARIANT that FetchValue takes.
+		/// </summary>
+		public static object FetchValue(this _itDBServices services, string sTable, string sColumn, ref object[] vFilter)
+		{
+			return services.FetchValue(sTable, sColumn, (object)vFilter);
+		}
 	}
 }

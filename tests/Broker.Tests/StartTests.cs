@@ -9,6 +9,13 @@ namespace Broker.Tests
     public class StartTests
     {
         [Test]
+        public void MainStopsAtTheLicenceCheckThatTheStandInRefuses()
+        {
+            InformantHost.Launcher.Register();
+            Assert.That(Program.Main(new string[0]), Is.EqualTo(1));
+        }
+
+        [Test]
         public void StartServerRegistersAndStartsTheTenListeners()
         {
             MessageServer server = Program.StartServer();

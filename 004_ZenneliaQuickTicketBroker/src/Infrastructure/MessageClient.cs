@@ -71,7 +71,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
                     Message m = ProtoBuf.Serializer.Deserialize<Message>(ms);
                     if (m.IsError)
                     {
-                        Error error = ProtoBuf.Serializer.Deserialize<Error>(ms);
+                        Error error = ProtoBuf.Serializer.Deserialize<Error>(new MemoryStream(m.Body));
                         // Server-side failures surface to the caller as MessagingException
                         // carrying the server's error code.
                         throw new MessagingException(error.Code, "An error occurred.");
