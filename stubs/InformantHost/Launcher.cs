@@ -33,7 +33,15 @@ namespace InformantHost
         private static void Register(Type coClass, Func<object> create)
         {
             var delegates = (Hashtable)typeof(ExtensibleClassFactory).GetField("hashtable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            delegates[coClass] = (ObjectCreationDelegate)(outer => Marshal.GetIUnknownForObject(create()));
+            delegates[coClass] = (ObjectCreationDelegate)(outer =>
+            {
+                object standIn = create();
+                IntPtr unknown = Marshal.GetIUnknownForObject(standIn);
+                // Mono frees an object's COM wrapper when the object is finalized, which can come
+                // before the caller's RCW releases it (a crash in __ComObject.Finalize).
+                GC.SuppressFinalize(standIn);
+                return unknown;
+            });
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.IO;
 using System.Linq;
 using NUnit.Framework;
+using RabbitMQ.Client;
 using Zennelia.Commons.Protobuf;
 using Zennelia.QuickTicket.Broker;
 using Zennelia.QuickTicket.Broker.Infrastructure;
@@ -15,7 +16,7 @@ namespace Broker.Tests
     /// Each job of the broker through the listeners that the start's own StartServer registers,
     /// behind the licence check, on the stand-in records system on MariaDB.
     /// </summary>
-    [TestFixture, NonParallelizable, Explicit("Stopping the server hangs while its listeners are connected; see issue 8")]
+    [TestFixture, NonParallelizable]
     public class JobTests
     {
         private MessageServer _server;
@@ -27,10 +28,8 @@ namespace Broker.Tests
             InformantHost.Database.Execute(File.ReadAllText(Path.Combine(TestContext.CurrentContext.TestDirectory, "informant.sql")));
             Settings.Load();
             _server = Program.StartServer();
-            _listeners = (IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_server);
+            WaitForListeners(_server);
         }
-
-        private static IDictionary _listeners;
 
         [OneTimeTearDown]
         public void StopBroker()
@@ -39,18 +38,37 @@ namespace Broker.Tests
         }
 
         /// <summary>
-        /// Hands the request to the listener the server registered for the queue, and reads its
-        /// reply envelope as MessageClient does.
+        /// Each listener deletes and declares its queue on its own thread, so a request sent
+        /// before its consumer is attached would be dropped, and a Stop before then would wait
+        /// forever for a thread it cannot close: wait until every queue has its consumer.
+        /// </summary>
+        internal static void WaitForListeners(MessageServer server)
+        {
+            var queues = ((IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server)).Keys;
+            using (IConnection connection = new ConnectionFactory { HostName = Settings.MessageServerAddress }.CreateConnection())
+                foreach (string queue in queues)
+                    for (int i = 0; ; i++)
+                    {
+                        using (IModel channel = connection.CreateModel())
+                            try
+                            {
+                                if (channel.QueueDeclarePassive(queue).ConsumerCount > 0)
+                                    break;
+                            }
+                            catch (RabbitMQ.Client.Exceptions.OperationInterruptedException) when (i < 100) { }
+                        if (i == 100)
+                            Assert.Fail("No listener on queue " + queue);
+                        System.Threading.Thread.Sleep(100);
+                    }
+            System.Threading.Thread.Sleep(100);
+        }
+
+        /// <summary>
+        /// Sends the request with the project's own MessageClient to the queue of the running server.
         /// </summary>
         internal static TResponse Send<TCommand, TResponse>(string queue, TCommand command)
         {
-            var request = new MemoryStream();
-            ProtoBuf.Serializer.Serialize(request, command);
-            byte[] reply = (byte[])_listeners[queue].GetType().GetMethod("HandleCall").Invoke(_listeners[queue], new object[] { request.ToArray() });
-            Message message = ProtoBuf.Serializer.Deserialize<Message>(new MemoryStream(reply));
-            if (message.IsError)
-                throw new MessagingException(ProtoBuf.Serializer.Deserialize<Error>(new MemoryStream(message.Body)).Code, "An error occurred.");
-            return ProtoBuf.Serializer.Deserialize<TResponse>(new MemoryStream(message.Body));
+            return new MessageClient<TCommand, TResponse>(Settings.MessageServerAddress, queue).SendMessage(command);
         }
 
         internal static string Login(string username, string password)

@@ -19,6 +19,7 @@ namespace Broker.Tests
         public void StartServerRegistersAndStartsTheTenListeners()
         {
             MessageServer server = Program.StartServer();
+            JobTests.WaitForListeners(server);
             try
             {
                 var listeners = (IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
