@@ -172,8 +172,13 @@ namespace Broker.Tests
         }
 
         [Test]
-        public void UnknownSessionIsRefusedByEveryListener()
+        public void UnknownOrExpiredSessionIsRefused()
         {
+            string session = Login("ADMIN", "secret");
+            typeof(Session).GetField("_expireTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(SessionManager.GetSession(session), DateTime.Now.AddSeconds(-1));
+            Assert.That(ErrorOf(() => Send<GetListRequest, GetListResponse>("GetList", new GetListRequest { SessionKey = session, Type = GetListRequest.ListType.AREAS })), Is.EqualTo(Error.ErrorCode.SESSION_EXPIRED));
+            Assert.That(InformantHost.Database.Scalar("SELECT COUNT(*) FROM UserSession WHERE UserId = 'ADMIN'"), Is.EqualTo(0), "the expired session is logged out");
+
             Assert.That(ErrorOf(() => Send<LogoutRequest, LogoutResponse>("Logout", new LogoutRequest { SessionKey = "none" })), Is.EqualTo(Error.ErrorCode.SESSION_EXPIRED));
             Assert.That(ErrorOf(() => Send<GetTicketRequest, GetTicketResponse>("GetTicket", new GetTicketRequest { SessionKey = "none", PrimaryKey = 1 })), Is.EqualTo(Error.ErrorCode.SESSION_EXPIRED));
             Assert.That(ErrorOf(() => Send<SearchVehicleRequest, SearchVehicleResponse>("SearchVehicle", new SearchVehicleRequest { SessionKey = "none", Criteria = new Vehicle() })), Is.EqualTo(Error.ErrorCode.SESSION_EXPIRED));
