@@ -267,7 +267,7 @@ namespace BelriTo
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
@@ -675,7 +675,7 @@ namespace BelriTo
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

@@ -151,6 +151,8 @@ namespace BelriTo
 	[ComImport, DefaultMember("Value"), ClassInterface(ClassInterfaceType.None), Guid("3EF269E3-E832-4145-92A8-AB5F9A3695EF"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class itColumnClass : _itColumn, itColumn
 	{
+		[DispId(0)]
+		public virtual extern object Value { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
 		/// <summary>
 		/// Same listener parameter as the boolean and byte wrappers, so one listener instance can
 		/// be attached to columns of any of these classes.
@@ -224,6 +226,8 @@ namespace BelriTo
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("Item"), Guid("5FA17418-4455-4834-9425-4AC345570813")]
 	public class itColumnsClass : _itColumns, itColumns, IEnumerable
 	{
+		[DispId(0)]
+		extern itColumn itColumns.this[object vItem] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 		/// <summary>
 		/// Default member at DispId 0; unlike the business object's Item, the result is typed as
 		/// _itColumn, so the column methods can be called without a cast, while the key still goes

@@ -437,7 +437,7 @@ namespace BelriTo
         {
             // Runs the type's finalization step directly, and SuppressFinalize then keeps the
             // garbage collector from running it a second time.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -583,7 +583,7 @@ namespace BelriTo
         public void Dispose()
         {
             // Finalization is run explicitly and then suppressed for the garbage collector.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -955,7 +955,7 @@ namespace BelriTo
         public void Dispose()
         {
             // Runs finalization now and then tells the garbage collector to skip it.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
