@@ -9,6 +9,10 @@ namespace MSXML2
         string xml { get; }
     }
 
+    public interface IXMLDOMNodeList
+    {
+    }
+
     public interface IXMLDOMElement : IXMLDOMNode
     {
     }

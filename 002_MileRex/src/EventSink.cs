@@ -304,7 +304,7 @@ namespace MileRex {
         public void Dispose() {
             // Runs this class's Finalize method directly, then SuppressFinalize keeps the garbage
             // collector from finalizing the instance later, so the cleanup runs once.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
@@ -638,7 +638,7 @@ namespace MileRex {
         public void Dispose() {
             // Runs Finalize directly, and SuppressFinalize prevents a second run by the garbage
             // collector.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         
@@ -913,7 +913,7 @@ namespace MileRex {
         public void Dispose() {
             // Calls Finalize directly, then SuppressFinalize so the garbage collector does not run
             // it again for this instance.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         

@@ -292,7 +292,7 @@ namespace MileRex {
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
     #endregion
@@ -651,7 +651,7 @@ namespace MileRex {
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
         #endregion
@@ -998,7 +998,7 @@ namespace MileRex {
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
         #endregion

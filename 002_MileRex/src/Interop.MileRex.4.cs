@@ -17,6 +17,8 @@ namespace MileRex
 
 	#pragma warning disable 1591
 
+	// The same sink helper stands in Interop.MileRex.3.cs, which is the copy that is built.
+#if DUPLICATE_SINK_HELPER
 	/// <summary>
 	/// Sink object that the personnel persistence source calls into. Each of its four methods
 	/// passes its arguments unchanged to the delegate field of the same event and does nothing when
@@ -80,6 +82,7 @@ namespace MileRex
 			m_SaveFailedDelegate = null;
 		}
 	}
+#endif
 
 
 	internal sealed partial class __itPersonnelPersist_EventProvider : __itPersonnelPersist_Event, IDisposable
@@ -379,7 +382,7 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -721,7 +724,7 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -1006,7 +1009,7 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -370,7 +370,7 @@ namespace MileRex {
         /// call the finalizer for this object again.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -696,7 +696,7 @@ namespace MileRex {
         /// finalizer call for this object.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -343,7 +343,7 @@ namespace MileRex
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -538,7 +538,7 @@ namespace MileRex
 
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Keeps the garbage collector from running the finalizer again after the explicit
             // Finalize call above.
             System.GC.SuppressFinalize(this);

@@ -344,7 +344,7 @@ namespace MileRex
 
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // After the explicit Finalize call, SuppressFinalize stops the garbage collector from
             // running this object's finalizer again.
             System.GC.SuppressFinalize(this);
