@@ -196,6 +196,14 @@ namespace ITEvent
         public virtual extern void Save();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// The document comes back as IXMLDOMDocument3, and bForPersist follows the same by-ref,
         /// default-false rule as in FillXMLElement.
@@ -349,6 +357,14 @@ namespace ITEvent
         public virtual extern void Save();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// As on the registration object, the document is returned as IXMLDOMDocument3, and a
         /// bForPersist variable passed by ref may be changed by the call.

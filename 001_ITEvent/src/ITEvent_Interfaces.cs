@@ -336,7 +336,7 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
     }
@@ -610,7 +610,7 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
     }
@@ -1040,7 +1040,7 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
     }

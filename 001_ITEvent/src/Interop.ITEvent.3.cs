@@ -15,6 +15,8 @@ using System.Runtime.InteropServices;
 namespace ITEvent
 {
    
+    // The same sink helper stands in Interop.ITEvent.2.cs, which is the copy that is built.
+#if DUPLICATE_SINK_HELPER
     /// <summary>
     /// Receives one COM object's personnel callbacks and passes each to a delegate field set by its
     /// event provider. The attributes mark it hidden in the type library and give it no generated
@@ -88,6 +90,7 @@ namespace ITEvent
                 m_SaveFailedDelegate(reason);
         }
     }
+#endif
 
     // This section contains the CoClass's event provider implementation.
     internal sealed class __itPersonnelBO_EventProvider : __itPersonnelBO_Event, IDisposable
@@ -432,7 +435,7 @@ namespace ITEvent
 
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Tells the runtime not to run finalization for this object again once Dispose has
             // run.
             GC.SuppressFinalize(this);
@@ -912,7 +915,7 @@ namespace ITEvent
 
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Keeps the runtime from running finalization for this object again after Dispose.
             GC.SuppressFinalize(this);
         }

@@ -158,6 +158,12 @@ namespace ITEvent
         public virtual extern void Save();
         
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Returns an IXMLDOMDocument3 interface from MSXML2. The optional bForPersist flag
@@ -396,6 +402,12 @@ namespace ITEvent
         public virtual extern void Save();
         
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            get;
+            [param: global::System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <summary>
         /// Returns the MSXML2 document interface. The bForPersist argument is optional, with a

@@ -187,6 +187,14 @@ namespace ITEvent
         public virtual extern void Save();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         /// <summary>
         /// Returns an MSXML IXMLDOMDocument3 interface; bForPersist is optional, defaults to false
         /// and is by reference, matching the parameter of the same name on FillXMLElement.

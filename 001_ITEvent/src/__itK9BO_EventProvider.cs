@@ -320,7 +320,7 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -164,6 +164,14 @@ namespace ITEvent
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Delete();
+        extern bool BelriTo._itBusinessObject.IsDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
         
         /// <summary>
         /// Returns an MSXML DOMDocument 3 interface; if bForPersist is omitted it is false, and

@@ -591,7 +591,7 @@ namespace ITEvent
         public void Dispose()
         {
             // Dispose runs Finalize directly instead of waiting for the garbage collector.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Stops the runtime from finalizing this object again after Dispose has already done
             // it.
             System.GC.SuppressFinalize(this);
@@ -1108,7 +1108,7 @@ namespace ITEvent
         public void Dispose()
         {
             // Same disposal pattern as the location provider.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -28,6 +28,14 @@ namespace ITEvent
 		public virtual extern void Save();
 		[DispId(1610809351), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Delete();
+		extern bool BelriTo._itBusinessObject.IsDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
 	}
 
 	[ComImport, Guid("9A41E0D3-6B2C-4E7F-A815-3C0D2E9B4F05"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
@@ -54,6 +62,14 @@ namespace ITEvent
 		public virtual extern void Save();
 		[DispId(1610809351), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Delete();
+		extern bool BelriTo._itBusinessObject.IsDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
 		[DispId(1610874880), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern bool IsScofflawVehicle();
 	}

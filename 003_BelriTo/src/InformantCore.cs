@@ -113,6 +113,8 @@ namespace BelriTo
 		void Save();
 		[DispId(1610809351)]
 		void Delete();
+		[DispId(1610809353)]
+		bool IsDirty { get; [param: In] set; }
 	}
 
 	[ComImport, Guid("2B7D4A61-0C35-4E8B-9F31-6A1C0E7D5B0A"), InterfaceType(ComInterfaceType.InterfaceIsDual)]

@@ -45,6 +45,14 @@ namespace BelriTo
 		public virtual extern void Save();
 		[DispId(1610809351), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Delete();
+		extern bool _itBusinessObject.IsDirty
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
 		/// <summary>
 		/// bForPersist is in/out with a declared default of false, so whatever the COM side writes
 		/// into it is copied back into the caller's variable; the result is an MSXML2 DOM document

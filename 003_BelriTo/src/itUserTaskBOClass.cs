@@ -43,5 +43,13 @@ namespace BelriTo
         public virtual extern void Refresh();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Delete();
+        extern bool _itBusinessObject.IsDirty
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
     }
 }

@@ -97,6 +97,8 @@ namespace InformantHost
             throw new ArgumentException("No table '" + name + "' in " + _table + ".");
         }
 
+        public bool IsDirty { get; set; }
+
         public void Load(int lKey)
         {
             var rows = Database.Rows("SELECT * FROM " + _table + " WHERE " + _keyColumn + " = ?", lKey);
