@@ -3,13 +3,15 @@
  * default and class interfaces of the coclasses, the event source interfaces (their methods as
  * the sink helpers implement them), the event interfaces and the event delegates. Only the
  * members that the files call are declared; the coclasses carry the rest.
+ * The event source interfaces carry the IIDs that their event providers look up; the files give
+ * no other interface IDs, so the rest are made up.
  */
 namespace ITEvent
 {
 	using System;
 	using System.Runtime.InteropServices;
 
-	[ComImport, Guid("C6732916-A6EC-536E-89EA-313770BD89BE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("BE2884FB-BAD7-4884-9260-524988500764"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itAccidentBO
 	{
 		[PreserveSig, DispId(1)]
@@ -38,7 +40,7 @@ namespace ITEvent
 
 	public delegate void __itAccidentBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object a);
 
-	[ComImport, Guid("6E3E304B-7415-5A3B-A9D5-2E0F370AE926"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("36F4B03D-77B3-49BB-83CE-09632516BBDA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itAssetBO
 	{
 		[PreserveSig, DispId(1)]
@@ -72,7 +74,7 @@ namespace ITEvent
 
 	public delegate void __itAssetBO_VendorSaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object pvarErrMsg);
 
-	[ComImport, Guid("3FA33984-29AF-515A-8577-2E7D16148AEA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("22948986-BE19-49D8-80FD-3266A6B78B2E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itCitationBO
 	{
 		[PreserveSig, DispId(1)]
@@ -119,7 +121,7 @@ namespace ITEvent
 
 	public delegate void __itComplaintBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object a);
 
-	[ComImport, Guid("FEA63EE4-5F3D-5911-A72C-265B23847C6E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("04C40F54-7DD2-4D12-91A0-633CE2414B3C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itDailyLogBO
 	{
 		[PreserveSig, DispId(1)]
@@ -145,7 +147,7 @@ namespace ITEvent
 
 	public delegate void __itDailyLogBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object pvarMsg);
 
-	[ComImport, Guid("7D4CFE08-40E0-5D8F-B7C6-7864E75C3334"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("904F8296-2066-42AB-B749-D33E47C3B1F2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itIncdOffenseBO
 	{
 		[PreserveSig, DispId(1)]
@@ -175,7 +177,7 @@ namespace ITEvent
 
 	public delegate void __itIncdOffenseBO_PrimaryStatusChangedEventHandler(Object NewValue);
 
-	[ComImport, Guid("49E98FE9-AF4E-5CC3-8458-081009101BC0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("D9F7EC07-BAA8-4682-B7B5-860C4C8E7DCF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itIncdSuspectBO
 	{
 		[PreserveSig, DispId(1)]
@@ -197,7 +199,7 @@ namespace ITEvent
 	{
 	}
 
-	[ComImport, Guid("073F6EFE-3237-543E-B1AD-B3D2D40472F8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("85BA3E78-2F22-4FFA-9529-5EB26405B336"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itIncidentBO
 	{
 		[PreserveSig, DispId(1)]
@@ -223,7 +225,7 @@ namespace ITEvent
 
 	public delegate void __itIncidentBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object arg);
 
-	[ComImport, Guid("18213C34-D3E6-5634-96D6-3FBE69DF121B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("91916F21-83DC-440A-8B1D-3F593F9D4BA5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itK9BO
 	{
 		[PreserveSig, DispId(1)]
@@ -249,7 +251,7 @@ namespace ITEvent
 
 	public delegate void __itK9BO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object param0);
 
-	[ComImport, Guid("94A1C6E8-25A1-5181-93CD-C7D29EF8288E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("111FAE82-2844-45E7-98A1-BD2E1683991A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIBusiness
 	{
 		[PreserveSig, DispId(1)]
@@ -275,7 +277,7 @@ namespace ITEvent
 
 	public delegate void __itMIBusiness_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object a);
 
-	[ComImport, Guid("ED90C369-FC4D-5FA3-AA11-066AF24CB9F9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("3157AD2A-79B1-4563-B0DD-48CC65E54356"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMILocation
 	{
 		[PreserveSig, DispId(1)]
@@ -301,7 +303,7 @@ namespace ITEvent
 
 	public delegate void __itMILocation_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object arg);
 
-	[ComImport, Guid("23E8289E-E775-5ADF-AC11-6ED48D7B1D91"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("7E041714-9890-4700-8668-92D584988A3A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIMerge
 	{
 		[PreserveSig, DispId(1)]
@@ -327,7 +329,7 @@ namespace ITEvent
 
 	public delegate void __itMIMerge_PersonMergedEventHandler(int nID);
 
-	[ComImport, Guid("C64D3073-9363-5814-AEEA-02089DEE7110"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("B6CE4ADB-3E79-47A7-A306-580A90479B25"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIPerson
 	{
 		[PreserveSig, DispId(1)]
@@ -357,7 +359,7 @@ namespace ITEvent
 
 	public delegate void __itMIPerson_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object a);
 
-	[ComImport, Guid("15E2D3ED-2159-520F-98E5-A311A318DE11"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("BD28D0D9-D0E2-4E30-B7C1-E46A8A66B1EC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIProperty
 	{
 		[PreserveSig, DispId(1)]
@@ -383,7 +385,7 @@ namespace ITEvent
 
 	public delegate void __itMIProperty_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object vtError);
 
-	[ComImport, Guid("456FFCC4-3BC6-582B-8BB0-077296924242"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("FF55A5D7-5BC8-491D-94AF-01B89E868EA0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIVehicle
 	{
 		[PreserveSig, DispId(1)]
@@ -404,7 +406,7 @@ namespace ITEvent
 
 	public delegate void __itMIVehicle_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object a);
 
-	[ComImport, Guid("8B568B88-C694-5119-8D0B-4FA578499B51"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("E0C6D653-C439-40CA-ACC1-F505E368A665"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itPersonnelBO
 	{
 		[PreserveSig, DispId(1)]
@@ -430,7 +432,7 @@ namespace ITEvent
 
 	public delegate void __itPersonnelBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object pvarErrMsg);
 
-	[ComImport, Guid("6A9549C2-C5E7-51C3-829B-7B09738BF817"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("DF0A7C31-2FBA-4A72-BC24-398A820BB2AD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itRegistrationBO
 	{
 		[PreserveSig, DispId(1)]
@@ -456,7 +458,7 @@ namespace ITEvent
 
 	public delegate void __itRegistrationBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object arg);
 
-	[ComImport, Guid("8E99596A-E315-534F-B8CA-31CC1094A474"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("6A9F1178-6DB4-4447-B380-AFD43E17048C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itRestraintBO
 	{
 		[PreserveSig, DispId(1)]
@@ -482,7 +484,7 @@ namespace ITEvent
 
 	public delegate void __itRestraintBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object pvarMsg);
 
-	[ComImport, Guid("3E59E7CC-C6F8-51CD-AAD3-53229FA4B330"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("0A9070A5-8110-40A2-88B2-2A1E0999D2F8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itTicketBO
 	{
 		[PreserveSig, DispId(1)]

@@ -3,6 +3,8 @@
  * default and class interfaces of the coclasses, the event source interfaces (their methods as
  * the sink helpers implement them), the event interfaces and the event delegates. Only the
  * members that the files call are declared; the coclasses carry the rest.
+ * The event source interfaces carry the IIDs that their event providers look up; the files give
+ * no other interface IDs, so the rest are made up.
  */
 namespace MileRex
 {
@@ -89,7 +91,7 @@ namespace MileRex
 	{
 	}
 
-	[ComImport, Guid("B1BC8AC4-5579-59BD-B241-30CC0E7FFCB0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("73050AC1-F7AE-4472-B353-9FA99D3A92C2"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __FileDownloader
 	{
 		[PreserveSig, DispId(1)]
@@ -111,7 +113,7 @@ namespace MileRex
 	{
 	}
 
-	[ComImport, Guid("769106FB-2414-55FA-9D22-3B4CCB160C28"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("4EF0D364-08D3-4192-BD1F-19B358FE5BD4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __FileUploader
 	{
 		[PreserveSig, DispId(1)]
@@ -166,7 +168,7 @@ namespace MileRex
 
 	public delegate void __itAccidentPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object code);
 
-	[ComImport, Guid("3133F4E5-4DD7-5F67-B7D3-1F7A9F42D263"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("4801220C-DA47-4571-87A3-172CFE516D0D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itAgencyPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -196,7 +198,7 @@ namespace MileRex
 	{
 	}
 
-	[ComImport, Guid("D149A0CC-1AE3-55C5-A632-B9459C4D027F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("AF09F32F-FE30-4448-98BC-7D32808D3EFB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itAttachmentFolderPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -222,7 +224,7 @@ namespace MileRex
 
 	public delegate void __itAttachmentFolderPersist_SaveFailedEventHandler([MarshalAs(UnmanagedType.IUnknown), In] object pRequest);
 
-	[ComImport, Guid("65C742AD-1C3C-5980-B167-8136B0E445C7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("2E16B14E-60F5-4D10-91C9-72637A3FA184"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itCitationPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -248,7 +250,7 @@ namespace MileRex
 
 	public delegate void __itCitationPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrorObject);
 
-	[ComImport, Guid("FC9894D8-7615-5226-8A92-D859864E5B37"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("E1C8FBD5-CBD0-46A3-B410-68CC7755878F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itComplaintPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -274,7 +276,7 @@ namespace MileRex
 
 	public delegate void __itComplaintPersist_SaveFailedEventHandler([MarshalAs(UnmanagedType.IUnknown), In] object pRequest);
 
-	[ComImport, Guid("173B1207-D785-5747-A1AD-3EFAE1F83EE0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("760FCCBC-C02F-4B47-AF9E-67189D34F8E8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itDailyLogPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -300,7 +302,7 @@ namespace MileRex
 
 	public delegate void __itDailyLogPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("CD64CE88-0E93-553B-8B10-8489EF9A2BA3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("0389A249-1654-483C-862E-EDFD86F584C6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itDispMonitorCallType
 	{
 		[PreserveSig, DispId(1)]
@@ -326,7 +328,7 @@ namespace MileRex
 
 	public delegate void __itDispMonitorCallType_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object retval);
 
-	[ComImport, Guid("2D076AD9-8EB0-5061-82C8-8605EA8F673A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("22D40179-8CF6-4EAB-837F-40379DC0DF50"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itDispMonitorPool
 	{
 		[PreserveSig, DispId(1)]
@@ -378,7 +380,7 @@ namespace MileRex
 
 	public delegate void __itFieldContactPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrMsg);
 
-	[ComImport, Guid("F82879DC-4A50-55AA-B03B-DB24439222FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("C5DE5F49-8C14-4C6D-B39D-5477D664B447"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itIncidentPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -404,7 +406,7 @@ namespace MileRex
 
 	public delegate void __itIncidentPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("E6726EE6-844B-5F37-BDDA-C6A82660C1FA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("2620B76E-8663-4462-819C-538B76366E77"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itK9Persist
 	{
 		[PreserveSig, DispId(1)]
@@ -430,7 +432,7 @@ namespace MileRex
 
 	public delegate void __itK9Persist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("921EC015-2830-5F78-ABC3-849FD211E0C5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("F8796366-603F-4B0E-8054-8760E009D941"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIBusinessPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -468,7 +470,7 @@ namespace MileRex
 
 	public delegate void __itMIBusinessPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object code);
 
-	[ComImport, Guid("22EB8EFC-1FEB-5792-B527-3BAC10A72871"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("E2164F45-5ED1-450A-AF98-DE69CFFFF8FD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMILocationPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -494,7 +496,7 @@ namespace MileRex
 
 	public delegate void __itMILocationPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrorMessage);
 
-	[ComImport, Guid("43C6D7BE-480C-5C7C-8F23-650D85A7DA32"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("E7FBAD57-920E-4529-9036-195456677A5E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIPersonPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -532,7 +534,7 @@ namespace MileRex
 
 	public delegate void __itMIPersonPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("8C6D9A6B-0C45-50B3-B371-FB8056BAB8CE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("8854A61D-AFE8-42E6-A6F1-CE93503DEE2E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIPropertyPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -558,7 +560,7 @@ namespace MileRex
 
 	public delegate void __itMIPropertyPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object retval);
 
-	[ComImport, Guid("E5ECAC42-E579-5F44-A5C9-F4F173AB0546"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("CD7E7D24-9B71-4B13-A1BA-9ED4ED61A863"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itMIVehiclePersist
 	{
 		[PreserveSig, DispId(1)]
@@ -584,7 +586,7 @@ namespace MileRex
 
 	public delegate void __itMIVehiclePersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrDesc);
 
-	[ComImport, Guid("91E04181-B617-5A72-BFDD-ED35FEC205BD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("C7D5A22B-2FB9-4215-B853-178A586724DC"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itPersonnelPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -610,7 +612,7 @@ namespace MileRex
 
 	public delegate void __itPersonnelPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrDesc);
 
-	[ComImport, Guid("073C02E8-42B7-51F8-9CD5-BD1C8C57D187"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("7518D481-F49E-4EC0-9198-9BD80974A624"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itRegistrationPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -636,7 +638,7 @@ namespace MileRex
 
 	public delegate void __itRegistrationPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("D641CA70-13CF-5488-B77B-0E5A0F6C0F82"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("0C64697F-693C-4EB2-B451-CD91DD8D98AD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itRestraintPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -662,7 +664,7 @@ namespace MileRex
 
 	public delegate void __itRestraintPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object error);
 
-	[ComImport, Guid("F6A321BA-73AB-5616-9373-9E68C842A892"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("384E9B80-9381-4169-8E81-42273E1C76E4"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itTicketPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -688,7 +690,7 @@ namespace MileRex
 
 	public delegate void __itTicketPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrorObject);
 
-	[ComImport, Guid("D29D29D1-CCD0-5756-92A8-1C1A1906091B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("9D97F119-6EF3-48F2-A85C-52471C8391B3"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itUserDefaultsPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -714,7 +716,7 @@ namespace MileRex
 
 	public delegate void __itUserDefaultsPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrDesc);
 
-	[ComImport, Guid("18F0CB4E-415E-5E95-AD7A-875A2E22F5BB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("8CFDA13C-C91F-42DB-87CC-EBD8AEE5683F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itUserTaskPersist
 	{
 		[PreserveSig, DispId(1)]
@@ -740,7 +742,7 @@ namespace MileRex
 
 	public delegate void __itUserTaskPersist_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object arg);
 
-	[ComImport, Guid("D98B2011-29C9-5DC6-BFCD-FFFDACE718CE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("D29C8A43-C7EC-42D5-ACDF-69660B73EF32"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itWarrantPersist
 	{
 		[PreserveSig, DispId(1)]

@@ -3,6 +3,8 @@
  * default and class interfaces of the coclasses (columns, table objects, caches, business objects,
  * utilities), the interfaces that they return or take, and the event interfaces with their
  * delegates. Only the members that the files call are declared; the coclasses carry the rest.
+ * The event source interfaces carry the IIDs that their event providers look up; the files give
+ * no other interface IDs, so the rest are made up.
  */
 namespace BelriTo
 {
@@ -389,7 +391,7 @@ namespace BelriTo
 	{
 	}
 
-	[ComImport, Guid("21B0C75F-7A9B-5B03-B607-26BFD6CE5C72"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("31E22598-B4F4-4A0E-BB29-88220A584B67"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itUserTaskBO
 	{
 		[PreserveSig, DispId(1)]
@@ -407,7 +409,7 @@ namespace BelriTo
 	public delegate void __itUserTaskBO_SaveCompletedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object oRecordIds);
 	public delegate void __itUserTaskBO_SaveFailedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ErrMsg);
 
-	[ComImport, Guid("7247062E-65BB-5477-95E0-A891C7BEAA4B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComImport, Guid("FD3CC326-419C-436C-B9B1-F21D9E0B4D82"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden)]
 	public interface __itUserDefaultsBO
 	{
 		[PreserveSig, DispId(1)]
