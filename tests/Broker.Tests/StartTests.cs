@@ -16,13 +16,13 @@ namespace Broker.Tests
         }
 
         [Test]
-        public void StartServerRegistersAndStartsTheTenListeners()
+        public void StartServerRegistersAndStartsTheTenListenersAndStopClosesTheirConnections()
         {
             MessageServer server = Program.StartServer();
             JobTests.WaitForListeners(server);
+            var listeners = (IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
             try
             {
-                var listeners = (IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
                 Assert.That(listeners.Keys, Is.EquivalentTo(new[] { "Login", "Logout", "GetList", "CreateTicket", "GetTicket", "GetTicketHistory", "GetTicketImage", "CreateVehicle", "GetVehicle", "SearchVehicle" }));
                 Assert.Throws<System.InvalidOperationException>(() => server.AddMessageListener("Other", new Zennelia.QuickTicket.Broker.Listeners.LoginMessageListener()));
             }
@@ -30,6 +30,9 @@ namespace Broker.Tests
             {
                 server.Stop();
             }
+            // An open connection keeps its threads, and with them the stopped broker's process, running.
+            foreach (object listener in listeners.Values)
+                Assert.That(((RabbitMQ.Client.IConnection)listener.GetType().BaseType.GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(listener)).IsOpen, Is.False, listener.GetType().Name);
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
 		private static readonly ILog _logger = LogManager.GetLogger("MessageListener");
 
         private EventDrivenRpcServer _server;
+        private IConnection _connection;
         private Thread _listenerThread;
 
         private volatile string _address;
@@ -91,6 +92,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
     	        // broker returns replaces _queueName.
     	        _queueName = channel.QueueDeclare(_queueName, false, false, true, null);
 
+				_connection = connection;
 				return new Subscription(channel, _queueName);
 			}
 			catch (Exception ex)
@@ -197,6 +199,11 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
                 _listenerThread.Join();
                 _logger.DebugFormat("StopListenerThread: Sucessfully joined thread '{0}'", _listenerThread.Name);
             }
+
+            // Closing the server leaves its connection open, and the connection's threads would
+            // keep the process running.
+            if (_connection != null)
+                _connection.Close();
 
             _bStopping = false;
         }
