@@ -563,11 +563,25 @@ namespace ITEvent {
 			}
 
 			/// <summary>
-			/// Only suppresses finalization. Advised sinks and the connection point stay in place;
-			/// they are let go through the remove_ methods.
+			/// Unadvises every remaining sink, releases the connection point and suppresses
+			/// finalization.
 			/// </summary>
 			public void Dispose()
 			{
+				lock(this)
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__itAccidentBO_SinkHelper aSink in m_aEventSinkHelpers)
+								m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+							m_aEventSinkHelpers = null;
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+					}
+				}
 				// Take this object off the finalization queue
 				GC.SuppressFinalize(this);
 			}
