@@ -389,11 +389,26 @@ namespace ITEvent {
 			}
 
 			/// <summary>
-			/// Only suppresses finalization. Sinks and the connection point are released by the
-			/// remove_ methods.
+			/// Unadvises any remaining sinks, releases the connection point and suppresses
+			/// finalization.
 			/// </summary>
 			public void Dispose()
 			{
+				lock(this)
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__itMIVehicle_SinkHelper aSink in m_aEventSinkHelpers)
+								m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+							m_aEventSinkHelpers = null;
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+						m_ConnectionPoint = null;
+					}
+				}
+
 				// Take this object off the finalization queue
 				GC.SuppressFinalize(this);
 			}
