@@ -424,11 +424,31 @@ namespace MileRex
 		}
 
 		/// <summary>
-		/// This only suppresses finalization. Advised helpers stay connected until they are taken
-		/// off through the remove methods.
+		/// Unadvises every listed helper, releases the connection point and suppresses
+		/// finalization. A later add looks the connection point up again.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ((m_ConnectionPoint != null))
+				{
+					int tmp_nCount = m_aEventSinkHelpers.Count;
+					for (int i = 0; (i < tmp_nCount); i = (i + 1))
+					{
+						__itK9Persist_SinkHelper tmp_SinkHelper = ((__itK9Persist_SinkHelper)(m_aEventSinkHelpers[i]));
+						m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -884,10 +904,31 @@ namespace MileRex
 		}
 
 		/// <summary>
-		/// Only suppresses finalization and leaves every advised helper connected.
+		/// Unadvises every listed helper, releases the connection point and suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ((m_ConnectionPoint != null))
+				{
+					int tmp_nCount = m_aEventSinkHelpers.Count;
+					for (int i = 0; (i < tmp_nCount); i = (i + 1))
+					{
+						__itCitationPersist_SinkHelper tmp_SinkHelper = ((__itCitationPersist_SinkHelper)(m_aEventSinkHelpers[i]));
+						m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -1334,10 +1375,31 @@ namespace MileRex
 		}
 
 		/// <summary>
-		/// Only suppresses finalization. Subscriptions end only through the remove methods.
+		/// Unadvises every listed helper, releases the connection point and suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ((m_ConnectionPoint != null))
+				{
+					int tmp_nCount = m_aEventSinkHelpers.Count;
+					for (int i = 0; (i < tmp_nCount); i = (i + 1))
+					{
+						__itTicketPersist_SinkHelper tmp_SinkHelper = ((__itTicketPersist_SinkHelper)(m_aEventSinkHelpers[i]));
+						m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
