@@ -769,11 +769,33 @@ namespace MileRex
         }
 
         /// <summary>
-        /// Only calls GC.SuppressFinalize. Registered sinks stay advised, and the connection point
-        /// stays held until each handler is removed through its remove accessor.
+        /// Unadvises every registered sink, releases the connection point and calls
+        /// GC.SuppressFinalize.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int itemCount = m_aEventSinkHelpers.Count;
+                    for (int itemIndex = 0; itemIndex < itemCount; itemIndex++)
+                    {
+                        __itMIPersonPersist_SinkHelper obj = ((__itMIPersonPersist_SinkHelper)(m_aEventSinkHelpers[itemIndex]));
+                        m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+
             GC.SuppressFinalize(this);
         }
     }
@@ -1218,11 +1240,33 @@ namespace MileRex
         }
 
         /// <summary>
-        /// Suppresses finalization only. Advised sinks and the connection point are released only
-        /// through the remove accessors.
+        /// Unadvises every registered sink, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int itemCount = m_aEventSinkHelpers.Count;
+                    for (int itemIndex = 0; itemIndex < itemCount; itemIndex++)
+                    {
+                        __itRestraintPersist_SinkHelper obj = ((__itRestraintPersist_SinkHelper)(m_aEventSinkHelpers[itemIndex]));
+                        m_ConnectionPoint.Unadvise(obj.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+
             GC.SuppressFinalize(this);
         }
     }
