@@ -92,6 +92,19 @@ namespace Broker.Tests
         }
 
         [Test]
+        public void ListenerWhoseQueueTheBrokerDeletesClosesItsConnectionAndSubscribesAgain()
+        {
+            object listener = ((IDictionary)typeof(MessageServer).GetField("_listeners", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_server))["Login"];
+            var connection = (IConnection)listener.GetType().BaseType.GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(listener);
+            using (IConnection other = new ConnectionFactory { HostName = Settings.MessageServerAddress }.CreateConnection())
+            using (IModel channel = other.CreateModel())
+                channel.QueueDelete("Login");
+            WaitForListeners(_server);
+            Assert.That(Login("ADMIN", "secret"), Is.Not.Empty);
+            Assert.That(connection.IsOpen, Is.False, "the connection of the ended subscription is left open");
+        }
+
+        [Test]
         public void LoginFailures()
         {
             Assert.That(ErrorOf(() => Login("JSMITH", "wrong")), Is.EqualTo(Error.ErrorCode.AUTHENTICATION_FAILED));

@@ -85,6 +85,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
                 finally
                 {
                     channel.Close();
+                    channel = null;
                 }
 
                 channel = connection.CreateModel();
@@ -130,9 +131,9 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
 						_logger.InfoFormat("Successfuly connected to message queue server '{0}/{1}' for queue '{2}'.", _address, _virtualHost, _queueName);
 					else
 					{
-						// Reaching this branch means connectCount is above zero, and that only
-						// happens after a failure has set lastException.
-						_logger.InfoFormat("Reconnected to message queue server '{0}/{1}' for queue '{2}'. Have had to reconnect {3} times so far. Last exception was:\r\n\t{4}", _address, _virtualHost, _queueName, connectCount, lastException.Message);
+						// Reaching this branch means connectCount is above zero. lastException may
+						// still be null if MainLoop returned without a failure.
+						_logger.InfoFormat("Reconnected to message queue server '{0}/{1}' for queue '{2}'. Have had to reconnect {3} times so far. Last exception was:\r\n\t{4}", _address, _virtualHost, _queueName, connectCount, lastException != null ? lastException.Message : "none");
 						_logger.DebugFormat("Last exception details\r\n{0}", lastException);
 					}
 
@@ -141,7 +142,9 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
         			// The handler must be attached before MainLoop starts. Otherwise OnHandleCall
         			// finds no delegate and returns null.
         			_server.CallReceived = HandleCall;
-        			_server.MainLoop();
+        			Thread.MemoryBarrier();
+        			if (!_bStopping)
+        				_server.MainLoop();
                 }
                 catch (Exception ex)
                 {
@@ -162,8 +165,24 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
                     catch (Exception) { }
                     Thread.Sleep(5000);
                 }
+                finally
+                {
+                    // Closing the server leaves its connection open, and the connection's threads
+                    // would keep the process running.
+                    CloseConnection();
+                }
             }
         	_logger.DebugFormat("ListenerThread: The thread '{0}' is exiting", _listenerThread.Name);
+        }
+
+        private void CloseConnection()
+        {
+            try
+            {
+                if (_connection != null)
+                    _connection.Close();
+            }
+            catch (Exception) { }
         }
 
         private void StartListenerThread()
@@ -182,6 +201,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
             // The flag is set before closing the server, so when MainLoop returns the loop
             // condition ends the thread instead of reconnecting.
             _bStopping = true;
+            Thread.MemoryBarrier();
 
             if (_server != null)
             {
@@ -199,11 +219,6 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
                 _listenerThread.Join();
                 _logger.DebugFormat("StopListenerThread: Sucessfully joined thread '{0}'", _listenerThread.Name);
             }
-
-            // Closing the server leaves its connection open, and the connection's threads would
-            // keep the process running.
-            if (_connection != null)
-                _connection.Close();
 
             _bStopping = false;
         }
