@@ -35,10 +35,13 @@ namespace Zennelia.QuickTicket.Broker.Listeners
                 Footer = LoadBitmap(Settings.FooterImagePath)
             };
             Bitmap ticketBmp = generator.GenerateBitmap(command.PrimaryKey);
+            generator.Header.Dispose();
+            generator.Footer.Dispose();
 
             IBitmapWriter writer = new ZebraBitmapWriter(ticketBmp);
             MemoryStream stream = new MemoryStream();
             writer.Write(stream);
+            ticketBmp.Dispose();
 
             response = new GetTicketImageResponse();
             response.ImageData = stream.ToArray();
@@ -54,6 +57,7 @@ namespace Zennelia.QuickTicket.Broker.Listeners
             var bitmap = defaultImage;
             try {
                 bitmap = new Bitmap(filePath);
+                defaultImage.Dispose();
             }
             catch (Exception e) {
                 _logger.Error("Problem loading image (" + filePath + ").", e);
