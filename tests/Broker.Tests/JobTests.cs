@@ -87,6 +87,10 @@ namespace Broker.Tests
             string session = Login("JSMITH/QT2-ASD321", "ticket1");
             Assert.That(SessionManager.GetSession(session).GetAttribute("OfficerNo"), Is.EqualTo(2));
 
+            // An underscore in a user ID matches itself alone, not any character.
+            InformantHost.Database.Execute("INSERT INTO Users VALUES ('J_DOE', 'pw'); INSERT INTO UserAccount VALUES ('JADOE', 1), ('J_DOE', 2)");
+            Assert.That(SessionManager.GetSession(Login("J_DOE", "pw")).GetAttribute("OfficerNo"), Is.EqualTo(2));
+
             Send<LogoutRequest, LogoutResponse>("Logout", new LogoutRequest { SessionKey = session });
             Assert.That(SessionManager.SessionIsValid(session), Is.False);
         }

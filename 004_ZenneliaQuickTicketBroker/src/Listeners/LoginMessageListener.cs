@@ -45,7 +45,7 @@ namespace Zennelia.QuickTicket.Broker.Listeners
                 itDBServices dbs = new itDBServicesClass();
                 // Single quotes are doubled so the user ID can sit inside the SQL string literal.
                 // For example, O'Neil becomes O''Neil.
-                var officerNoFilter = new object[] { string.Format("UserId LIKE '{0}'", userId.Replace("'", "''")) };
+                var officerNoFilter = new object[] { string.Format("UserId = '{0}'", userId.Replace("'", "''")) };
                 var officerNo = dbs.FetchValue("UserAccount", "OfficerNo", ref officerNoFilter);
                 // A missing officer number may come back as either DBNull or null, so both cases
                 // are treated as "not linked".
