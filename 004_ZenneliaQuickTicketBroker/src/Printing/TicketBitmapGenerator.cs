@@ -82,15 +82,19 @@ namespace Zennelia.QuickTicket.Broker.Printing
                 g.PageUnit = GraphicsUnit.Pixel;
 
                 //fill in the background
-                g.FillRectangle(new SolidBrush(Color.White), 0, 0, bitmap.Width, bitmap.Height);
+                using (Brush background = new SolidBrush(Color.White))
+                {
+                    g.FillRectangle(background, 0, 0, bitmap.Width, bitmap.Height);
+                }
 
                 //setup fonts
-                Font sectionTitleFont = new Font("Arial", 40, FontStyle.Bold, GraphicsUnit.Point);
-                Font defaultFont = new Font("Arial", 24, FontStyle.Regular, GraphicsUnit.Point);
-                Font smallFont = new Font("Arial", 24, FontStyle.Bold, GraphicsUnit.Point);
-                Font smallerFont = new Font("Arial", 16, FontStyle.Bold, GraphicsUnit.Point);
+                using (Font sectionTitleFont = new Font("Arial", 40, FontStyle.Bold, GraphicsUnit.Point))
+                using (Font defaultFont = new Font("Arial", 24, FontStyle.Regular, GraphicsUnit.Point))
+                using (Font smallFont = new Font("Arial", 24, FontStyle.Bold, GraphicsUnit.Point))
+                using (Font smallerFont = new Font("Arial", 16, FontStyle.Bold, GraphicsUnit.Point))
 
-                Brush brush = new SolidBrush(Color.Black);
+                using (Brush brush = new SolidBrush(Color.Black))
+                {
 
                 //set up the text renderer
                 LineBasedTextRenderer renderer = new LineBasedTextRenderer(g);
@@ -196,6 +200,7 @@ namespace Zennelia.QuickTicket.Broker.Printing
                     // The footer sits 50.8 pixels above the bottom edge, drawn after the text and
                     // so above any text it overlaps.
                     g.DrawImage(Footer, 0f, bitmap.Height - Footer.Height - borderSize);
+                }
                 }
 
                 g.Flush();
