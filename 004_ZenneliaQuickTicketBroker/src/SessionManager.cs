@@ -86,6 +86,7 @@ namespace Zennelia.QuickTicket.Broker
 
         private static void StartCleanupTimerIfNecessary()
         {
+            lock (_sessionListLock)
             if (_cleanupTimer == null)
             {
                 _cleanupTimer = new System.Timers.Timer();
@@ -215,8 +216,9 @@ namespace Zennelia.QuickTicket.Broker
         {
             List<Session> expiredSessions = new List<Session>();
 
-            // Enumerates the dictionary while other threads may be changing it, because this
-            // method takes no lock.
+            // Enumerates the dictionary under _sessionListLock, so other threads cannot change it
+            // meanwhile.
+            lock (_sessionListLock)
             foreach (Session session in _sessions.Values)
             {
                 if (SessionHasExpired(session)) { expiredSessions.Add(session); }
