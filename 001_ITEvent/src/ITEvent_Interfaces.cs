@@ -336,6 +336,17 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itRegistrationBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
@@ -610,6 +621,17 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itIncdSuspectBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
@@ -1040,6 +1062,17 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itMIMerge_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }

@@ -294,6 +294,17 @@ namespace ITEvent {
         /// object.
         /// </summary>
         public void Dispose() {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itRestraintBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
@@ -754,6 +765,17 @@ namespace ITEvent {
         /// finalizer call.
         /// </summary>
         public void Dispose() {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itAssetBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

@@ -435,6 +435,17 @@ namespace ITEvent
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itPersonnelBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Tells the runtime not to run finalization for this object again once Dispose has
             // run.
@@ -915,6 +926,17 @@ namespace ITEvent
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itIncdOffenseBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Keeps the runtime from running finalization for this object again after Dispose.
             GC.SuppressFinalize(this);

@@ -336,6 +336,17 @@ namespace ITEvent
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itMIPerson_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // C# cannot call Finalize directly, so the virtual Finalize is invoked on this object
             // through reflection.
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);

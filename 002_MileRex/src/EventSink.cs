@@ -302,6 +302,17 @@ namespace MileRex {
         ///Releases all unmanaged resources allocated by this instance.
         ///</summary>
         public void Dispose() {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__itDailyLogPersist_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Runs this class's Finalize method directly, then SuppressFinalize keeps the garbage
             // collector from finalizing the instance later, so the cleanup runs once.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -636,6 +647,17 @@ namespace MileRex {
         ///Releases all unmanaged resources allocated by this instance.
         ///</summary>
         public void Dispose() {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__itMILocationPersist_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Runs Finalize directly, and SuppressFinalize prevents a second run by the garbage
             // collector.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
@@ -911,6 +933,17 @@ namespace MileRex {
         ///Releases all unmanaged resources allocated by this instance.
         ///</summary>
         public void Dispose() {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__FileDownloader_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Calls Finalize directly, then SuppressFinalize so the garbage collector does not run
             // it again for this instance.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

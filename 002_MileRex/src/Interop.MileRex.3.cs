@@ -323,6 +323,17 @@ namespace MileRex {
         }
         
         public void Dispose() {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (MileRex.__itDispMonitorPool_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
@@ -652,6 +663,17 @@ namespace MileRex {
         }
         
         public void Dispose() {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (MileRex.__itUserTaskPersist_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }

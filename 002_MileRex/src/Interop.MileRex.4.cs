@@ -382,6 +382,17 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__itPersonnelPersist_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
@@ -724,6 +735,17 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__itUserDefaultsPersist_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
@@ -1009,6 +1031,17 @@ namespace MileRex
 		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__FileUploader_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}

@@ -343,6 +343,17 @@ namespace MileRex
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itDispMonitorCallType_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }

@@ -538,6 +538,17 @@ namespace MileRex
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__itMIBusinessPersist_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Keeps the garbage collector from running the finalizer again after the explicit
             // Finalize call above.

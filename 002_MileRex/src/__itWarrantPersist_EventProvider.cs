@@ -344,6 +344,17 @@ namespace MileRex
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__itWarrantPersist_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // After the explicit Finalize call, SuppressFinalize stops the garbage collector from
             // running this object's finalizer again.

@@ -341,6 +341,17 @@ namespace MileRex
 
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__itAgencyPersist_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             // Invokes the Finalize found on Object through reflection against this instance, then
             // GC.SuppressFinalize stops the collector from calling it again.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
