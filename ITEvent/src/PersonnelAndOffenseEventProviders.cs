@@ -15,7 +15,7 @@ using System.Runtime.InteropServices;
 namespace ITEvent
 {
    
-    // The same sink helper stands in Interop.ITEvent.2.cs, which is the copy that is built.
+    // The same sink helper stands in RestraintAndAssetEventProviders.cs, the copy that is built.
 #if DUPLICATE_SINK_HELPER
     /// <summary>
     /// Receives one COM object's personnel callbacks and passes each to a delegate field set by its

@@ -17,7 +17,7 @@ namespace MileRex
 
 	#pragma warning disable 1591
 
-	// The same sink helper stands in Interop.MileRex.3.cs, which is the copy that is built.
+	// The same sink helper stands in DispMonitorPoolAndUserTaskEventProviders.cs, which is the copy that is built.
 #if DUPLICATE_SINK_HELPER
 	/// <summary>
 	/// Sink object that the personnel persistence source calls into. Each of its four methods
