@@ -26,8 +26,8 @@ namespace Zennelia.QuickTicket.Broker.Listeners
             var session = SessionManager.GetSession(command.SessionKey);
             // OfficerNo was stored at login. Whatever the client sent as IssuingOfficer is
             // overwritten here before the ticket is saved.
-            int? userId = (int?)session.GetAttribute("OfficerNo");
-            command.Entity.IssuingOfficer = userId.ToString();
+            int? officerNo = (int?)session.GetAttribute("OfficerNo");
+            command.Entity.IssuingOfficer = officerNo.ToString();
 
             try
             {
