@@ -113,7 +113,7 @@ namespace Zennelia.QuickTicket.Broker
             {
                 if (_sessions.ContainsKey(sessionKey))
                 {
-                    Session session = (Session)_sessions[sessionKey];
+                    Session session = _sessions[sessionKey];
                     var vInformantSessionId = (String)session.GetAttribute(KEY_INFORMANT_SESSION_ID);
                     try
                     {
@@ -137,7 +137,7 @@ namespace Zennelia.QuickTicket.Broker
                 }
 
                 // check if session has expired
-                Session session = (Session)_sessions[sessionKey];
+                Session session = _sessions[sessionKey];
                 // An expired session is logged out and removed before the exception is raised, so
                 // a second call reports it as invalid instead.
                 ThrowIfSessionExpired(session);

@@ -208,8 +208,7 @@ namespace Zennelia.QuickTicket.Broker.Data
         {
             get
             {
-                var clazz = new BelriTo.Singletons();
-                return clazz.InformantCore.SystemInfo;
+                return new BelriTo.Singletons().InformantCore.SystemInfo;
             }
         }
     }

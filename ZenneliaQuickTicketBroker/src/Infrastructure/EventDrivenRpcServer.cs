@@ -59,10 +59,7 @@ namespace Zennelia.QuickTicket.Broker.Infrastructure
 			HandleCallDelegate ev = CallReceived;
 			if (ev != null)
 			{
-				byte[] response = null;
-
-				response = CallReceived(body);
-				return response;
+				return ev(body);
 			}
 			return null;
 		}
