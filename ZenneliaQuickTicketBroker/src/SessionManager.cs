@@ -152,8 +152,8 @@ namespace Zennelia.QuickTicket.Broker
         public static void ConnectToSession(string sessionKey)
         {
             Session session = SessionManager.GetSession(sessionKey);
-            // Reads "UserId", an attribute that Login never sets; the value passed to SwitchUser
-            // depends on that attribute.
+            // Reads "UserId", which the login listener sets once Login has made the session; the
+            // value passed to SwitchUser depends on that attribute.
             String userId = (String)session.GetAttribute("UserId");
             InformantDatabase.Instance.SystemInfo.SwitchUser(userId);
             var vCaches = new BelriTo.itCommonClass();
